@@ -6,6 +6,7 @@ using System.Globalization;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using DRAVERIX.BF.BF480.Model;
 
 namespace DRAVERIX.BF.BF480.View
 {

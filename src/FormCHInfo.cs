@@ -1,0 +1,96 @@
+using System;
+using System.Windows.Forms;
+using DRAVERIX.BF.BF480.Model;
+
+namespace DRAVERIX.BF.BF480.View
+{
+    /// <summary>
+    /// The main window: the channel list, one grid row for each channel.
+    /// </summary>
+    public class FormCHInfo : Form
+    {
+        private DataGridView dGV_CHInfo;
+
+        private ApplicationDataFormat appData = null;
+        private string lang = null;
+
+        public FormCHInfo(ApplicationDataFormat dat)
+        {
+            InitializeComponent();
+            appData = dat;
+
+            lang = Properties.Settings.Default.Lang;
+            changeFormLanguage(lang);
+
+            LoadData(appData.CHInfoData, appData.indexForBand, appData.indexForFreqRange);
+        }
+
+        /// <summary>
+        /// Shows chData in the grid; power and bandwidth as words, the flags as on or off.
+        /// </summary>
+        public void LoadData(CHInfoDataFormat[] chData, int indexForBand, int indexForFreqRang)
+        {
+            bool chinese = lang == "Chinese";
+            string[] power = chinese ? new string[] { "高", "低" } : new string[] { "High", "Low" };
+            string[] band = chinese ? new string[] { "宽带", "窄带" } : new string[] { "Wide", "Narrow" };
+            string[] flag = chinese ? new string[] { "关", "开" } : new string[] { "OFF", "ON" };
+
+            dGV_CHInfo.Rows.Clear();
+            for (int i = 0; i < chData.Length; i++)
+            {
+                CHInfoDataFormat ch = chData[i];
+                dGV_CHInfo.Rows.Add(i + 1, ch.RxFreq, ch.TxFreq, ch.CTS_DCS_Decoder, ch.CTS_DCS_Encoder,
+                    power[ch.TxPower], band[ch.BandWidth], flag[ch.BusyLock], flag[ch.BeatShift], flag[ch.ScanAdd]);
+            }
+        }
+
+        /// <summary>
+        /// Only the exact value "Chinese" gives Chinese text; anything else gives English.
+        /// </summary>
+        private void changeFormLanguage(string lang)
+        {
+            string[] headers;
+            if (lang == "Chinese")
+            {
+                this.Text = "信道信息";
+                headers = new string[] { "信道", "接收频率", "发射频率", "亚音频解码", "亚音频编码", "发射功率", "带宽", "繁忙锁定", "拍频", "扫描添加" };
+            }
+            else
+            {
+                this.Text = "Channel Information";
+                headers = new string[] { "CH", "Rx Freq", "Tx Freq", "Decoder", "Encoder", "Tx Power", "Bandwidth", "Busy Lock", "Beat Shift", "Scan Add" };
+            }
+            for (int i = 0; i < headers.Length; i++)
+            {
+                dGV_CHInfo.Columns[i].HeaderText = headers[i];
+            }
+        }
+
+        private void InitializeComponent()
+        {
+            this.dGV_CHInfo = new DataGridView();
+            ((System.ComponentModel.ISupportInitialize)(this.dGV_CHInfo)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // dGV_CHInfo
+            // 
+            this.dGV_CHInfo.AllowUserToAddRows = false;
+            this.dGV_CHInfo.AllowUserToDeleteRows = false;
+            this.dGV_CHInfo.ColumnCount = 10;
+            this.dGV_CHInfo.Dock = DockStyle.Fill;
+            this.dGV_CHInfo.Name = "dGV_CHInfo";
+            this.dGV_CHInfo.ReadOnly = true;
+            this.dGV_CHInfo.RowHeadersVisible = false;
+            this.dGV_CHInfo.TabIndex = 0;
+            // 
+            // FormCHInfo
+            // 
+            this.ClientSize = new System.Drawing.Size(1000, 460);
+            this.Controls.Add(this.dGV_CHInfo);
+            this.Name = "FormCHInfo";
+            this.StartPosition = FormStartPosition.CenterScreen;
+            ((System.ComponentModel.ISupportInitialize)(this.dGV_CHInfo)).EndInit();
+            this.ResumeLayout(false);
+        }
+    }
+}
