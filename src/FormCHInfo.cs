@@ -10,6 +10,8 @@ namespace DRAVERIX.BF.BF480.View
     public class FormCHInfo : Form
     {
         private DataGridView dGV_CHInfo;
+        private MenuStrip menuStrip1;
+        private ToolStripMenuItem menu_ModelType;
 
         private ApplicationDataFormat appData = null;
         private string lang = null;
@@ -45,6 +47,26 @@ namespace DRAVERIX.BF.BF480.View
         }
 
         /// <summary>
+        /// Opens the model type dialog; a confirmed change of band or range empties every channel.
+        /// </summary>
+        private void menu_ModelType_Click(object sender, EventArgs e)
+        {
+            int band = appData.indexForBand;
+            int range = appData.indexForFreqRange;
+            using (FormModelType form = new FormModelType(appData))
+            {
+                if (form.ShowDialog(this) == DialogResult.OK && (band != appData.indexForBand || range != appData.indexForFreqRange))
+                {
+                    for (int i = 0; i < appData.CHInfoData.Length; i++)
+                    {
+                        appData.CHInfoData[i] = new CHInfoDataFormat();
+                    }
+                    LoadData(appData.CHInfoData, appData.indexForBand, appData.indexForFreqRange);
+                }
+            }
+        }
+
+        /// <summary>
         /// Only the exact value "Chinese" gives Chinese text; anything else gives English.
         /// </summary>
         private void changeFormLanguage(string lang)
@@ -53,11 +75,13 @@ namespace DRAVERIX.BF.BF480.View
             if (lang == "Chinese")
             {
                 this.Text = "信道信息";
+                this.menu_ModelType.Text = "机型信息";
                 headers = new string[] { "信道", "接收频率", "发射频率", "亚音频解码", "亚音频编码", "发射功率", "带宽", "繁忙锁定", "拍频", "扫描添加" };
             }
             else
             {
                 this.Text = "Channel Information";
+                this.menu_ModelType.Text = "Model Information";
                 headers = new string[] { "CH", "Rx Freq", "Tx Freq", "Decoder", "Encoder", "Tx Power", "Bandwidth", "Busy Lock", "Beat Shift", "Scan Add" };
             }
             for (int i = 0; i < headers.Length; i++)
@@ -69,6 +93,8 @@ namespace DRAVERIX.BF.BF480.View
         private void InitializeComponent()
         {
             this.dGV_CHInfo = new DataGridView();
+            this.menuStrip1 = new MenuStrip();
+            this.menu_ModelType = new ToolStripMenuItem();
             ((System.ComponentModel.ISupportInitialize)(this.dGV_CHInfo)).BeginInit();
             this.SuspendLayout();
             // 
@@ -83,10 +109,22 @@ namespace DRAVERIX.BF.BF480.View
             this.dGV_CHInfo.RowHeadersVisible = false;
             this.dGV_CHInfo.TabIndex = 0;
             // 
+            // menuStrip1
+            // 
+            this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.menu_ModelType });
+            this.menuStrip1.Name = "menuStrip1";
+            // 
+            // menu_ModelType
+            // 
+            this.menu_ModelType.Name = "menu_ModelType";
+            this.menu_ModelType.Click += new EventHandler(this.menu_ModelType_Click);
+            // 
             // FormCHInfo
             // 
             this.ClientSize = new System.Drawing.Size(1000, 460);
             this.Controls.Add(this.dGV_CHInfo);
+            this.Controls.Add(this.menuStrip1);
+            this.MainMenuStrip = this.menuStrip1;
             this.Name = "FormCHInfo";
             this.StartPosition = FormStartPosition.CenterScreen;
             ((System.ComponentModel.ISupportInitialize)(this.dGV_CHInfo)).EndInit();

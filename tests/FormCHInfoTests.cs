@@ -13,7 +13,7 @@ namespace DRAVERIX.BF.BF480.Tests
             ApplicationDataFormat appData = new ApplicationDataFormat();
             using (FormCHInfo form = new FormCHInfo(appData))
             {
-                DataGridView grid = (DataGridView)form.Controls.Find("dGV_CHInfo", true)[0];
+                DataGridView grid = Dialogs.Find<DataGridView>(form, "dGV_CHInfo");
                 Assert.Equal(16, grid.Rows.Count);
                 Assert.Equal("", grid.Rows[15].Cells[1].Value);
                 Assert.Equal("OFF", grid.Rows[15].Cells[3].Value);
@@ -22,18 +22,8 @@ namespace DRAVERIX.BF.BF480.Tests
                 form.LoadData(new CHInfoDataFormat[] { ch }, 1, 4);
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal(new object[] { 1, "400.10000", "400.20000", "OFF", "OFF", "Low", "Narrow", "ON", "OFF", "OFF" },
-                    Row(grid, 0));
+                    Dialogs.Row(grid, 0));
             }
-        }
-
-        internal static object[] Row(DataGridView grid, int index)
-        {
-            object[] values = new object[grid.ColumnCount];
-            for (int i = 0; i < values.Length; i++)
-            {
-                values[i] = grid.Rows[index].Cells[i].Value;
-            }
-            return values;
         }
     }
 }
