@@ -12,6 +12,7 @@ namespace DRAVERIX.BF.BF480.View
         private DataGridView dGV_CHInfo;
         private MenuStrip menuStrip1;
         private ToolStripMenuItem menu_ModelType;
+        private ToolStripMenuItem menu_MutiChsEdit;
 
         private ApplicationDataFormat appData = null;
         private string lang = null;
@@ -66,6 +67,14 @@ namespace DRAVERIX.BF.BF480.View
             }
         }
 
+        private void menu_MutiChsEdit_Click(object sender, EventArgs e)
+        {
+            using (FormMutiChsEdit form = new FormMutiChsEdit(this, appData))
+            {
+                form.ShowDialog(this);
+            }
+        }
+
         /// <summary>
         /// Only the exact value "Chinese" gives Chinese text; anything else gives English.
         /// </summary>
@@ -76,12 +85,14 @@ namespace DRAVERIX.BF.BF480.View
             {
                 this.Text = "信道信息";
                 this.menu_ModelType.Text = "机型信息";
+                this.menu_MutiChsEdit.Text = "批量信道编辑";
                 headers = new string[] { "信道", "接收频率", "发射频率", "亚音频解码", "亚音频编码", "发射功率", "带宽", "繁忙锁定", "拍频", "扫描添加" };
             }
             else
             {
                 this.Text = "Channel Information";
                 this.menu_ModelType.Text = "Model Information";
+                this.menu_MutiChsEdit.Text = "Batch Channel Edit";
                 headers = new string[] { "CH", "Rx Freq", "Tx Freq", "Decoder", "Encoder", "Tx Power", "Bandwidth", "Busy Lock", "Beat Shift", "Scan Add" };
             }
             for (int i = 0; i < headers.Length; i++)
@@ -95,6 +106,7 @@ namespace DRAVERIX.BF.BF480.View
             this.dGV_CHInfo = new DataGridView();
             this.menuStrip1 = new MenuStrip();
             this.menu_ModelType = new ToolStripMenuItem();
+            this.menu_MutiChsEdit = new ToolStripMenuItem();
             ((System.ComponentModel.ISupportInitialize)(this.dGV_CHInfo)).BeginInit();
             this.SuspendLayout();
             // 
@@ -111,13 +123,18 @@ namespace DRAVERIX.BF.BF480.View
             // 
             // menuStrip1
             // 
-            this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.menu_ModelType });
+            this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.menu_ModelType, this.menu_MutiChsEdit });
             this.menuStrip1.Name = "menuStrip1";
             // 
             // menu_ModelType
             // 
             this.menu_ModelType.Name = "menu_ModelType";
             this.menu_ModelType.Click += new EventHandler(this.menu_ModelType_Click);
+            // 
+            // menu_MutiChsEdit
+            // 
+            this.menu_MutiChsEdit.Name = "menu_MutiChsEdit";
+            this.menu_MutiChsEdit.Click += new EventHandler(this.menu_MutiChsEdit_Click);
             // 
             // FormCHInfo
             // 

@@ -128,13 +128,13 @@ namespace DRAVERIX.BF.BF480.View
             {
                 if (rB_Uper.Checked)
                 {
-                    RxFreq += Offset * i;
-                    TxFreq += Offset * i;
+                    RxFreq += i > 0 ? Offset : 0;
+                    TxFreq += i > 0 ? Offset : 0;
                 }
                 else
                 {
-                    RxFreq -= Offset * i;
-                    TxFreq -= Offset * i;
+                    RxFreq -= i > 0 ? Offset : 0;
+                    TxFreq -= i > 0 ? Offset : 0;
                 }
                 // Each channel's frequency is checked on its own, so every out-of-range channel
                 // shows a message box and gets the range minimum.
