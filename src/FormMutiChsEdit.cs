@@ -163,7 +163,6 @@ namespace DRAVERIX.BF.BF480.View
         private string judgeFreqData(string value)
         {
             bool pointIsOnly = false;
-            bool isRight = false;
 
             if (value != "" && value != null)
             {
@@ -183,12 +182,10 @@ namespace DRAVERIX.BF.BF480.View
                             else
                                 MessageBox.Show("The Frequence's format is error！");
 
-                            isRight = false;
                             return "300.00000";
                         }
                     }
                 }
-                isRight = true;
             }
             double tmpValue;
             // Null or empty input fails TryParse and lands here.
